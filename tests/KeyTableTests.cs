@@ -55,9 +55,8 @@ namespace PlayableKnurl.Utils.Paths.Tests
 
             var numbered = table == typeof(Object) || table == typeof(Cubemap);
             var extensionCase = table == typeof(Cubemap) ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal;
-            foreach (var field in fields)
+            foreach (var (field, key) in fields.Zip(keys))
             {
-                var key = (string)field.GetValue(null);
                 Assert.StartsWith("RoR2/", key);
                 var extension = extensions.FirstOrDefault(e => key.EndsWith(e, extensionCase));
                 Assert.True(extension != null, $"{table.Name}.{field.Name}: {key} has the wrong extension");
